@@ -1,13 +1,9 @@
 using Newtonsoft.Json.Linq;
-using Obsalin.MyExt;
-using Obsalin.Properties;
 using Obsalin.ScrapBase;
-using SunnyUI;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Windows.Forms;
-using Z.ExtensionMethods;
 
 namespace Obsalin
 {
@@ -17,6 +13,11 @@ namespace Obsalin
     /// </summary>
     public class AppSession
     {
+        /// <summary>
+        /// LastProcess of a run that collects the listings of a category.
+        /// </summary>
+        public const string LIST = "LIST";
+
         public string Code { get; set; }
         public string Name { get; set; }
         public string LastProcess { get; set; }

@@ -1,4 +1,3 @@
-using Obsalin.Shared;
 using System.Diagnostics;
 
 namespace Obsalin
@@ -30,6 +29,8 @@ namespace Obsalin
         private int _IntervalDetailMax;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _FilterUrls;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string _SiteUrl;
 
         public string PhoneFormat { get => _PhoneFormat; set => _PhoneFormat = value; }
         public string FilterPhoneInitial { get => _FilterPhoneInitial; set => _FilterPhoneInitial = value; }
@@ -46,6 +47,10 @@ namespace Obsalin
         public int IntervalDetailMin { get => _IntervalDetailMin; set => _IntervalDetailMin = value; }
         public int IntervalDetailMax { get => _IntervalDetailMax; set => _IntervalDetailMax = value; }
         public string FilterUrls { get => _FilterUrls; set => _FilterUrls = value; }
+        /// <summary>
+        /// Address of the site; the search page of a category is {SiteUrl}/searchresult/{category id}.
+        /// </summary>
+        public string SiteUrl { get => _SiteUrl; set => _SiteUrl = value; }
         public AppSettings()
         {
             PhoneFormat = Module1.SERT("", 1171555839);
@@ -58,6 +63,7 @@ namespace Obsalin
             IntervalDetailMin = 1;
             IntervalDetailMax = 5;
             FilterUrls = Module1.SERT("", 836200683);
+            SiteUrl = "https://www.encuentra24.com/puerto-rico-en";
         }
     }
 }

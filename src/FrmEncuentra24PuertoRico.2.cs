@@ -1,7 +1,4 @@
-using AngleSharp;
-using AngleSharp.Dom;
 using Microsoft.Web.WebView2.Core;
-using Serenity.Services;
 using Sunny.UI;
 using System;
 using System.ComponentModel;
@@ -23,6 +20,8 @@ namespace Obsalin
                 Category.Enabled = false;
                 LimitResults.Enabled = false;
                 SaveToList.Enabled = false;
+                BtnAddList.Enabled = false;
+                BtnRefreshList.Enabled = false;
                 BtnOtherOptions.Enabled = false;
                 BtnActions.Enabled = false;
                 Progres.Visible = true;
@@ -67,6 +66,7 @@ namespace Obsalin
             BtnProses.Enabled = true;
             Progres.Visible = false;
             BtnExportToExcel.Visible = Result.Datas.Count > 0;
+            SaveToDb();
             timerSaveSetting.Enabled = false;
             timerSaveToDb.Enabled = false;
 

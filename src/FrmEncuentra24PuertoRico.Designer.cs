@@ -28,6 +28,16 @@ namespace Obsalin
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.Tab1 = new Sunny.UI.UITabControl();
+            this.TopMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.BtnAddList = new Sunny.UI.UIButton();
+            this.BtnRefreshList = new Sunny.UI.UIButton();
+            this.Progres = new System.Windows.Forms.ProgressBar();
+            this.Waiting = new System.Windows.Forms.ProgressBar();
+            this.TimerWaiting = new System.Windows.Forms.Timer(this.components);
+            this.timerSaveSetting = new System.Windows.Forms.Timer(this.components);
+            this.timerSaveToDb = new System.Windows.Forms.Timer(this.components);
             this.TabProcess = new System.Windows.Forms.TabPage();
             this.BtnOtherOptions = new Sunny.UI.UIButton();
             this.BtnExportToExcel = new Sunny.UI.UIButton();
@@ -48,11 +58,36 @@ namespace Obsalin
             this.TabLogs = new System.Windows.Forms.TabPage();
             this.MnClearCache = new System.Windows.Forms.ToolStripMenuItem();
             this.MnTest = new System.Windows.Forms.ToolStripMenuItem();
+            this.Tab1.SuspendLayout();
+            this.TopMenu.SuspendLayout();
             this.TabProcess.SuspendLayout();
             this.SuspendLayout();
             // 
+            // Tab1
+            // 
+            this.Tab1.Controls.Add(this.TabProcess);
+            this.Tab1.Controls.Add(this.TabResult);
+            this.Tab1.Controls.Add(this.TabLogs);
+            this.Tab1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Tab1.Font = new System.Drawing.Font("Times New Roman", 12F);
+            this.Tab1.Name = "Tab1";
+            this.Tab1.SelectedIndex = 0;
+            this.Tab1.TabIndex = 0;
+            // 
+            // TopMenu
+            // 
+            this.TopMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MnClearCache,
+            this.MnTest});
+            this.TopMenu.Name = "TopMenu";
+            this.TopMenu.Size = new System.Drawing.Size(135, 56);
+            // 
             // TabProcess
             // 
+            this.TabProcess.Controls.Add(this.Waiting);
+            this.TabProcess.Controls.Add(this.Progres);
+            this.TabProcess.Controls.Add(this.BtnRefreshList);
+            this.TabProcess.Controls.Add(this.BtnAddList);
             this.TabProcess.Controls.Add(this.BtnOtherOptions);
             this.TabProcess.Controls.Add(this.LblSaveToList);
             this.TabProcess.Controls.Add(this.SaveToList);
@@ -72,7 +107,6 @@ namespace Obsalin
             this.TabProcess.Size = new System.Drawing.Size(984, 676);
             this.TabProcess.Controls.SetChildIndex(this.LblCategory, 0);
             this.TabProcess.Controls.SetChildIndex(this.Category, 0);
-            this.TabProcess.Controls.SetChildIndex(this.BtnActions, 0);
             this.TabProcess.Controls.SetChildIndex(this.LblData, 0);
             this.TabProcess.Controls.SetChildIndex(this.LblLimitResults, 0);
             this.TabProcess.Controls.SetChildIndex(this.LimitResults, 0);
@@ -85,6 +119,7 @@ namespace Obsalin
             this.TabProcess.Controls.SetChildIndex(this.SaveToList, 0);
             this.TabProcess.Controls.SetChildIndex(this.LblSaveToList, 0);
             this.TabProcess.Controls.SetChildIndex(this.BtnOtherOptions, 0);
+            this.TabProcess.Controls.SetChildIndex(this.BtnActions, 0);
             // 
             // BtnOtherOptions
             // 
@@ -93,6 +128,53 @@ namespace Obsalin
             this.BtnOtherOptions.Size = new System.Drawing.Size(192, 35);
             this.BtnOtherOptions.TabIndex = 15;
             this.BtnOtherOptions.Text = "Other Options";
+            this.BtnOtherOptions.Click += new System.EventHandler(this.BtnOtherOptions_Click);
+            // 
+            // BtnAddList
+            // 
+            this.BtnAddList.Location = new System.Drawing.Point(766, 442);
+            this.BtnAddList.Size = new System.Drawing.Size(97, 35);
+            this.BtnAddList.TabIndex = 19;
+            this.BtnAddList.Text = "Add List";
+            this.BtnAddList.Click += new System.EventHandler(this.BtnAddList_Click);
+            // 
+            // BtnRefreshList
+            // 
+            this.BtnRefreshList.Location = new System.Drawing.Point(869, 442);
+            this.BtnRefreshList.Size = new System.Drawing.Size(97, 35);
+            this.BtnRefreshList.TabIndex = 20;
+            this.BtnRefreshList.Text = "Refresh";
+            this.BtnRefreshList.Click += new System.EventHandler(this.BtnRefreshList_Click);
+            // 
+            // Progres
+            // 
+            this.Progres.Location = new System.Drawing.Point(176, 530);
+            this.Progres.Size = new System.Drawing.Size(786, 20);
+            this.Progres.TabIndex = 22;
+            this.Progres.Visible = false;
+            // 
+            // Waiting
+            // 
+            this.Waiting.Location = new System.Drawing.Point(176, 556);
+            this.Waiting.Size = new System.Drawing.Size(786, 10);
+            this.Waiting.Style = System.Windows.Forms.ProgressBarStyle.Marquee;
+            this.Waiting.TabIndex = 23;
+            this.Waiting.Visible = false;
+            // 
+            // TimerWaiting
+            // 
+            this.TimerWaiting.Interval = 3000;
+            this.TimerWaiting.Tick += new System.EventHandler(this.TimerWaiting_Tick);
+            // 
+            // timerSaveSetting
+            // 
+            this.timerSaveSetting.Interval = 10000;
+            this.timerSaveSetting.Tick += new System.EventHandler(this.timerSaveSetting_Tick);
+            // 
+            // timerSaveToDb
+            // 
+            this.timerSaveToDb.Interval = 5000;
+            this.timerSaveToDb.Tick += new System.EventHandler(this.timerSaveToDb_Tick);
             // 
             // BtnExportToExcel
             // 
@@ -101,6 +183,7 @@ namespace Obsalin
             this.BtnExportToExcel.Size = new System.Drawing.Size(192, 35);
             this.BtnExportToExcel.TabIndex = 12;
             this.BtnExportToExcel.Text = "Export To Excel";
+            this.BtnExportToExcel.Click += new System.EventHandler(this.BtnExportToExcel_Click);
             // 
             // BtnContinue
             // 
@@ -109,6 +192,8 @@ namespace Obsalin
             this.BtnContinue.Size = new System.Drawing.Size(192, 35);
             this.BtnContinue.TabIndex = 11;
             this.BtnContinue.Text = "Continue";
+            this.BtnContinue.Visible = false;
+            this.BtnContinue.Click += new System.EventHandler(this.BtnContinue_Click);
             // 
             // LblOptions
             // 
@@ -147,6 +232,7 @@ namespace Obsalin
             this.BtnProses.Size = new System.Drawing.Size(192, 35);
             this.BtnProses.TabIndex = 10;
             this.BtnProses.Text = "Start";
+            this.BtnProses.Click += new System.EventHandler(this.BtnProses_Click);
             // 
             // LimitResults
             // 
@@ -194,6 +280,7 @@ namespace Obsalin
             this.BtnActions.Size = new System.Drawing.Size(82, 83);
             this.BtnActions.TabIndex = 16;
             this.BtnActions.Text = "Actions";
+            this.BtnActions.Click += new System.EventHandler(this.BtnActions_Click);
             // 
             // Category
             // 
@@ -285,21 +372,25 @@ namespace Obsalin
             this.MnClearCache.Name = "MnClearCache";
             this.MnClearCache.Size = new System.Drawing.Size(134, 26);
             this.MnClearCache.Text = "Clear Cache";
+            this.MnClearCache.Click += new System.EventHandler(this.MnClearCache_Click);
             // 
             // MnTest
             // 
             this.MnTest.Name = "MnTest";
             this.MnTest.Size = new System.Drawing.Size(57, 26);
             this.MnTest.Text = "Test";
+            this.MnTest.Click += new System.EventHandler(this.MnTest_Click);
             // 
             // FrmEncuentra24PuertoRico
             // 
             this.ClientSize = new System.Drawing.Size(984, 711);
+            this.Controls.Add(this.Tab1);
             this.Name = "FrmEncuentra24PuertoRico";
             this.Text = "Encuentra24 Puerto Rico";
             this.TopMenu.ResumeLayout(false);
             this.TabProcess.ResumeLayout(false);
             this.TabProcess.PerformLayout();
+            this.Tab1.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -326,5 +417,14 @@ namespace Obsalin
         private Sunny.UI.UIComboTreeView SaveToList;
         private System.Windows.Forms.ToolStripMenuItem MnClearCache;
         private System.Windows.Forms.ToolStripMenuItem MnTest;
+        private Sunny.UI.UITabControl Tab1;
+        private System.Windows.Forms.ContextMenuStrip TopMenu;
+        private Sunny.UI.UIButton BtnAddList;
+        private Sunny.UI.UIButton BtnRefreshList;
+        private System.Windows.Forms.ProgressBar Progres;
+        private System.Windows.Forms.ProgressBar Waiting;
+        private System.Windows.Forms.Timer TimerWaiting;
+        private System.Windows.Forms.Timer timerSaveSetting;
+        private System.Windows.Forms.Timer timerSaveToDb;
     }
 }

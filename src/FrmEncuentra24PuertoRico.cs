@@ -1,18 +1,19 @@
 using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
-using Serenity;
 using Shared;
-using Shared.Interfaces;
 using Shared.Models;
+using Obsalin.ScrapBase;
+using ClosedXML.Excel;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WebView2.DevTools.Dom;
-using Z.ExtensionMethods;
 
 namespace Obsalin
 {
@@ -31,6 +32,207 @@ namespace Obsalin
         public int CountNewMessage;
         AxLog Log;
         AxScrape Result;
+
+        public AppSession Session;
+        public string Id;
+        readonly string SessionFile;
+        readonly List<Lead> PendingLeads = new List<Lead>();
+
+        bool IsStop => !Session.IsProcessing;
+
+        /// <summary>
+        /// Reads the saved session of this account and tool back, else starts a new one.
+        /// </summary>
+        public FrmEncuentra24PuertoRico(Account account, dynamic frmMenu)
+        {
+            InitializeComponent();
+            ToolName = Name;
+            SessionFile = Path.Combine(App.DataPath, $"{account.Code}_{account.Id}_{ToolName}.json");
+            Session = File.Exists(SessionFile) ? JsonConvert.DeserializeObject<AppSession>(File.ReadAllText(SessionFile)) : new AppSession(account.Code, ToolName, new AppSettings());
+            Log = new AxLog { Dock = DockStyle.Fill };
+            Log.Logs.AddRange(Session.Logs);
+            TabLogs.Controls.Add(Log);
+            Result = new AxScrape { Dock = DockStyle.Fill };
+            Result.Datas.AddRange(Session.Results);
+            foreach (string Column in new[] { "Lead Name", "Lead Price", "Lead Description", "Lead Title", "Lead Options", "Lead User", "Lead Updated", "Lead URL", "Pictures",
+                "Category", "Title", "Description", "Price", "Options", "User", "Last Update", "URL" })
+                Result.Data.Columns.Add(Column);
+            TabResult.Controls.Add(Result);
+            App.TranslateForms.Add(this);
+            TranslateForm();
+        }
+
+        /// <summary>
+        /// Called by the host once the form is shown: waits for the browser, applies the filters and offers to continue an interrupted run.
+        /// </summary>
+        public void Start()
+        {
+            Waiting.Visible = true;
+            TimerWaiting.Start();
+            ApplyFilterUrls();
+            RefreshLists();
+            BtnContinue.Visible = Session.LastProcess == AppSession.LIST;
+        }
+
+        public void SaveSession(bool ShowLog)
+        {
+            Session.SetData(Result.Datas, Log.Logs);
+            Directory.CreateDirectory(App.DataPath);
+            File.WriteAllText(SessionFile, JsonConvert.SerializeObject(Session, Formatting.Indented));
+            if (ShowLog) AddLog("Session saved to " + SessionFile);
+        }
+
+        /// <summary>
+        /// The "key: value" lines of a listing's options.
+        /// </summary>
+        public Dictionary<string, string> GetOption(string Text)
+        {
+            Dictionary<string, string> Options = new Dictionary<string, string>();
+            foreach (string Line in Text.Split('\n'))
+            {
+                int Index = Line.IndexOf(':');
+                if (Index > 0) Options[Line.Left(Index).Trim()] = Line.Substring(Index + 1).Trim();
+            }
+            return Options;
+        }
+
+        /// <summary>
+        /// Keeps the ad as a lead in the results and for the next save to the lists.
+        /// </summary>
+        public void Save(DataAd Data)
+        {
+            Lead Lead = new Lead { Name = Data.Name, Title = Data.Title, Description = Data.Description, Price = Data.Price, Category = Data.Category, Url = Data.Url, Pictures = Data.Pictures, LastUpdate = Data.LastUpdate };
+            Result.Datas.Add(Lead);
+            PendingLeads.Add(Lead);
+            AddLog($"Result {CountResult}: {Data.Title} ({Data.Url})");
+        }
+
+        void SaveToDb()
+        {
+            if (PendingLeads.Count == 0) return;
+            List<Lead> Leads = PendingLeads.ToList();
+            PendingLeads.Clear();
+            if (Session.Targets.Count == 0) { AddLog($"No list checked: {Leads.Count} results not saved", "Warning"); return; }
+            foreach (LeadTarget Target in Session.Targets)
+            {
+                var Counts = App.SaveLeads(Target.Id, Leads);
+                Session.JmlInsert += Counts.Insert;
+                Session.JmlUpdate += Counts.Update;
+                Session.JmlIgnored += Counts.Ignored;
+                AddLog($"Saved to {Target.Name}: {Counts.Insert} inserted, {Counts.Update} updated, {Counts.Ignored} ignored");
+            }
+        }
+
+        void RefreshLists()
+        {
+            SaveToList.Nodes.Clear();
+            foreach (LeadTarget Target in App.GetLeadTargets())
+                SaveToList.Nodes.Add(new TreeNode(Target.Name) { Tag = Target, Checked = Session.ListIds.Contains(Target.Id) });
+        }
+
+        async Task OpenSearchPage()
+        {
+            CountPages = 0;
+            Progres.Maximum = Session.TargetLimit;
+            Progres.Value = 0;
+            Browser.Visible = Session.IsDebug;
+            string Url = Session.Settings.SiteUrl + "/searchresult/" + GetCategoryId(Session.Category);
+            if (!await Browser.Navigate(Url)) AddLog("Could not open " + Url, "Error");
+        }
+
+        async void BtnProses_Click(object sender, EventArgs e)
+        {
+            if (Session.IsProcessing)
+            {
+                ApplyRunningState();
+                return;
+            }
+            Session.Category = Category.Text;
+            Session.TargetLimit = int.TryParse(LimitResults.Text, out int Limit) ? Limit : Session.TargetLimit;
+            Session.IsDebug = IsDebug.Checked;
+            Session.IsLoadImage = IsLoadImages.Checked;
+            Session.Targets = SaveToList.Nodes.Cast<TreeNode>().Where(x => x.Checked).Select(x => (LeadTarget)x.Tag).ToList();
+            Session.ListIds = Session.Targets.Select(x => x.Id).ToList();
+            Session.Page = 1;
+            Session.JmlInsert = Session.JmlUpdate = Session.JmlIgnored = 0;
+            CountResult = 0;
+            Result.Data.Rows.Clear();
+            Result.Datas.Clear();
+            Session.LastProcess = AppSession.LIST;
+            BtnProses.Enabled = false;
+            await OpenSearchPage();
+            RestoreControlStates();
+        }
+
+        async void BtnContinue_Click(object sender, EventArgs e)
+        {
+            BtnContinue.Visible = false;
+            await OpenSearchPage();
+            RestoreControlStates();
+        }
+
+        void BtnAddList_Click(object sender, EventArgs e)
+        {
+            using (UIEditForm Dialog = new UIEditForm { Text = BaseConfig<ButtonTexts>.Current.SaveToList, ClientSize = new Size(300, 80) })
+            {
+                UITextBox ListName = new UITextBox { Dock = DockStyle.Top };
+                Dialog.Controls.Add(ListName);
+                if (Dialog.ShowDialog(this) == DialogResult.OK && ListName.Text.Trim() != "")
+                {
+                    App.AddLeadTarget(ListName.Text.Trim());
+                    RefreshLists();
+                }
+            }
+        }
+
+        void BtnRefreshList_Click(object sender, EventArgs e) => RefreshLists();
+
+        void BtnExportToExcel_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog Dialog = new SaveFileDialog { Filter = "Excel|*.xlsx", FileName = ToolName + ".xlsx" })
+            {
+                if (Dialog.ShowDialog(this) == DialogResult.OK) ExportToExcel(Dialog.FileName);
+            }
+        }
+
+        void ExportToExcel(string FileName)
+        {
+            using (XLWorkbook Workbook = new XLWorkbook())
+            {
+                Workbook.Worksheets.Add(Result.Data, "Results");
+                Workbook.SaveAs(FileName);
+            }
+            AddLog("Results exported to " + FileName);
+        }
+
+        void BtnOtherOptions_Click(object sender, EventArgs e)
+        {
+            using (FrmEncuentra24PuertoRicoSetting Setting = new FrmEncuentra24PuertoRicoSetting(Session))
+            {
+                if (Setting.ShowDialog(this) != DialogResult.OK) return;
+            }
+            SaveSession(true);
+            ApplyFilterUrls();
+        }
+
+        void BtnActions_Click(object sender, EventArgs e) => TopMenu.Show(BtnActions, new Point(0, BtnActions.Height));
+
+        void MnClearCache_Click(object sender, EventArgs e)
+        {
+            Browser.ClearCache();
+            AddLog("Browser cache and cookies cleared");
+        }
+
+        async void MnTest_Click(object sender, EventArgs e)
+        {
+            AddLog($"Test: {(await GetList()).Count} listings found on {Browser.Url}");
+        }
+
+        void TimerWaiting_Tick(object sender, EventArgs e) => HideWaitingIndicator();
+
+        void timerSaveSetting_Tick(object sender, EventArgs e) => SaveSession(false);
+
+        void timerSaveToDb_Tick(object sender, EventArgs e) => SaveToDb();
 
         public void ResetCount()
         {
@@ -209,6 +411,7 @@ namespace Obsalin
         public async void ScrollAndNextPage()
         {
             CountPages++;
+            AdvanceProgress();
             int ChildScrolls = 0;
             while (Task.Run(() => true).Result)
             {
@@ -234,7 +437,7 @@ namespace Obsalin
         public async Task<List<HtmlElement>> GetList()
         {
             var Result = new List<HtmlElement>(await WebView.GetElementsAsync("//section[@class=\"search-listing\"]"));
-            Result.AddRange(await WebView.GetElementsAsync("(//section[@class=\"search-listing\"])[1]/following::section"));
+            Result.AddRange(await WebView.GetElementsAsync("(//section[@class=\"search-listing\"])[1]/following::section[not(@class=\"search-listing\")]"));
             return Result;
         }
 
@@ -244,7 +447,7 @@ namespace Obsalin
             while (true)
             {
                 if (IsStop) return;
-                if (CountPages == Config.Entity.LimitResults) return;
+                if (CountPages == Session.TargetLimit) { ApplyRunningState(); return; }
                 var Elements = await GetList();
                 if (Elements.Count == (Skip > 0 ? Skip + 1 : Skip)) { ScrollAndNextPage(); Skip = Elements.Count; await Task.Delay(5000); }
                 if (IsStop) return;
@@ -343,7 +546,7 @@ namespace Obsalin
                     if(Data.Title != "" || Data.Description != "" || Data.Name != "" || Data.Price != "")
                     {
                         Result.Data.Rows.Add(new object[] {
-                            Name, Price, Description, Title + " - " + Data.Price, string.Join(", ", Options.Select(x => x.Key + ": " + x.Value)).ToTitleCase(), Data.Name, Data.LastUpdate.ClearAllNumber(), Data.Url,
+                            Data.Name, Data.Price, Data.Description, Data.Title + " - " + Data.Price, string.Join(", ", Options.Select(x => x.Key + ": " + x.Value)).ToTitleCase(), Data.Name, Data.LastUpdate.ClearAllNumber(), Data.Url,
                             string.Join(Environment.NewLine, (Data.Pictures ?? "").Split(',')),
                             Data.Category, // Category
                             Data.Title, // Title

@@ -1,10 +1,6 @@
-using Obsalin.MyExt;
-using Obsalin.Properties;
 using Obsalin.ScrapBase;
-using SunnyUI;
 using System.Web;
 using System.Windows.Forms;
-using Z.ExtensionMethods;
 
 namespace Obsalin
 {
