@@ -1,9 +1,9 @@
+using ClosedXML.Excel;
 using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json;
+using Obsalin.ScrapBase;
 using Shared;
 using Shared.Models;
-using Obsalin.ScrapBase;
-using ClosedXML.Excel;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
