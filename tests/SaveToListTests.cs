@@ -19,14 +19,10 @@ namespace Tests
             App.AddLeadTarget("Cars");
             using (var site = new Site())
             {
-                AppPlugin plugin = Ui.OpenPlugin();
+                AppPlugin plugin = Ui.OpenPlugin(site);
                 FrmEncuentra24PuertoRico form = plugin.FrmPlugin;
                 DataTable rows = Ui.Field<AxScrape>(form, "Result").Data;
-                Ui.Run(() =>
-                {
-                    form.Session.Settings.SiteUrl = site.Url;
-                    Ui.Field<TreeView>(form, "SaveToList").Nodes[0].Checked = true;
-                });
+                Ui.Run(() => Ui.Field<TreeView>(form, "SaveToList").Nodes[0].Checked = true);
 
                 var counts = new int[2][];
                 for (int run = 0; run < 2; run++)

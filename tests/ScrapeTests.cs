@@ -13,20 +13,13 @@ namespace Tests
     {
         private static string SessionFile => Path.Combine(App.DataPath, "test_7_FrmEncuentra24PuertoRico.json");
 
-        private static AppPlugin OpenOn(Site site)
-        {
-            AppPlugin plugin = Ui.OpenPlugin();
-            Ui.Run(() => plugin.FrmPlugin.Session.Settings.SiteUrl = site.Url);
-            return plugin;
-        }
-
         [Fact]
         public void StartFillsResultsSkipsNoResultsAndStopSavesTheSession()
         {
             Ui.NewDataPath();
             using (var site = new Site())
             {
-                AppPlugin plugin = OpenOn(site);
+                AppPlugin plugin = Ui.OpenPlugin(site);
                 FrmEncuentra24PuertoRico form = plugin.FrmPlugin;
                 DataTable rows = Ui.Field<AxScrape>(form, "Result").Data;
 
@@ -54,7 +47,7 @@ namespace Tests
             Ui.NewDataPath();
             using (var site = new Site { Page = "<html><body></body></html>" })
             {
-                AppPlugin plugin = OpenOn(site);
+                AppPlugin plugin = Ui.OpenPlugin(site);
                 FrmEncuentra24PuertoRico form = plugin.FrmPlugin;
                 Ui.Run(() => Ui.Field<TextBox>(form, "LimitResults").Text = "1");
 
@@ -73,7 +66,7 @@ namespace Tests
             Ui.NewDataPath();
             using (var site = new Site())
             {
-                AppPlugin plugin = OpenOn(site);
+                AppPlugin plugin = Ui.OpenPlugin(site);
                 Ui.Run(() => Ui.Field<ComboBox>(plugin.FrmPlugin, "Category").Text = "1006-Autos");
                 Ui.Click(plugin.FrmPlugin, "BtnProses");
                 Ui.Until(() => plugin.FrmPlugin.Session.IsProcessing);

@@ -73,15 +73,17 @@ namespace Tests
         }
 
         /// <summary>
-        /// Builds the plug-in as the host does and shows its window.
+        /// Builds the plug-in as the host does and shows its window; with a site, the site address points at it.
         /// </summary>
-        public static AppPlugin OpenPlugin()
+        public static AppPlugin OpenPlugin(Site site = null)
         {
             return Run(() =>
             {
                 var plugin = new AppPlugin(new Account { Code = "test", Id = 7 }, new Form());
                 plugin.PluginForm().Show();
                 plugin.Start().Wait();
+                if (site != null)
+                    plugin.FrmPlugin.Session.Settings.SiteUrl = site.Url;
                 return plugin;
             });
         }

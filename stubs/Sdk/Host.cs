@@ -94,9 +94,9 @@ namespace Obsalin
             int insert = 0, update = 0, ignored = 0;
             foreach (Lead lead in leads)
             {
-                int index = string.IsNullOrEmpty(lead.Url) ? -2 : kept.FindIndex(x => x.Url == lead.Url);
-                if (index == -2) ignored++;
-                else if (index == -1) { kept.Add(lead); insert++; }
+                if (string.IsNullOrEmpty(lead.Url)) { ignored++; continue; }
+                int index = kept.FindIndex(x => x.Url == lead.Url);
+                if (index < 0) { kept.Add(lead); insert++; }
                 else { kept[index] = lead; update++; }
             }
             Write(store);
