@@ -317,7 +317,7 @@ namespace Obsalin
             "1007-Services",
             "1002-Sports & Recreation",
             "1017-Tools & Heavy Equipment",
-            "v1003-Travel & Tours"});
+            "1003-Travel & Tours"});
             this.Category.Location = new System.Drawing.Point(176, 184);
             this.Category.Size = new System.Drawing.Size(300, 40);
             this.Category.SymbolSize = 30;

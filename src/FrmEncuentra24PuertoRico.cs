@@ -207,9 +207,11 @@ namespace Obsalin
 
         void BtnOtherOptions_Click(object sender, EventArgs e)
         {
+            AppSettings Settings = JsonConvert.DeserializeObject<AppSettings>(JsonConvert.SerializeObject(Session.Settings));
             using (FrmEncuentra24PuertoRicoSetting Setting = new FrmEncuentra24PuertoRicoSetting(Session))
             {
-                if (Setting.ShowDialog(this) != DialogResult.OK) return;
+                // The dialog writes some settings as they are edited; Cancel puts them back.
+                if (Setting.ShowDialog(this) != DialogResult.OK) { Session.Settings = Settings; return; }
             }
             SaveSession(true);
             ApplyFilterUrls();
@@ -352,8 +354,8 @@ namespace Obsalin
                     Value = "1017";
                     break;
 
-                case "v1003-Travel & Tours":
-                    Value = "v1003";
+                case "1003-Travel & Tours":
+                    Value = "1003";
                     break;
 
             }
@@ -449,7 +451,7 @@ namespace Obsalin
                 if (IsStop) return;
                 if (CountPages == Session.TargetLimit) { ApplyRunningState(); return; }
                 var Elements = await GetList();
-                if (Elements.Count == (Skip > 0 ? Skip + 1 : Skip)) { ScrollAndNextPage(); Skip = Elements.Count; await Task.Delay(5000); }
+                if (Elements.Count == Skip) { ScrollAndNextPage(); Skip = Elements.Count; await Task.Delay(5000); }
                 if (IsStop) return;
                 foreach (HtmlElement Child in Elements.Skip(Skip))
                 {
@@ -467,7 +469,7 @@ namespace Obsalin
                     try
                     {
                         Options = GetOption(await Child.FirstChildAsync<string>() ?? "");
-                        Data.Options = Options as IDictionary<string, object>;  
+                        Data.Options = Options.ToDictionary(x => x.Key, x => (object)x.Value);
                     }
                     catch { }
                     if (IsStop) return;

@@ -171,7 +171,7 @@ public partial class FrmEncuentra24PuertoRicoSetting : Sunny.UI.UIEditForm
             Session.Settings.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
             Session.Settings.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
             Session.Settings.FilterUrls = FilterUrls.Text;
-            Session.LastUpdate = DateTime.Now;
+            Session.LastUpdate = DateTime.UtcNow;
         }
         catch (Exception ex)
         {

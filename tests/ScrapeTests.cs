@@ -22,9 +22,11 @@ namespace Tests
                 AppPlugin plugin = Ui.OpenPlugin(site);
                 FrmEncuentra24PuertoRico form = plugin.FrmPlugin;
                 DataTable rows = Ui.Field<AxScrape>(form, "Result").Data;
+                Ui.Run(() => Ui.Field<ComboBox>(form, "Category").SelectedIndex = Ui.Field<ComboBox>(form, "Category").Items.Count - 1);
 
                 Ui.Click(form, "BtnProses");
                 Ui.Until(() => rows.Rows.Count == 2);
+                Assert.EndsWith("/searchresult/1003", form.Browser.Url);
                 Assert.True(Ui.Run(() => form.Browser.Visible && Ui.Field<Control>(form, "BtnProses").Text == "Stop" && !Ui.Field<Control>(form, "Category").Enabled));
                 DataRow first = Ui.Run(() => rows.Rows[0]);
                 Assert.Equal(new object[] { "Toyota Corolla", "$8,500", "Juan Perez", "Cars", "https://example.test/ad1" },
@@ -45,8 +47,10 @@ namespace Tests
         public void PageLimitEndsTheRun()
         {
             Ui.NewDataPath();
-            using (var site = new Site { Page = "<html><body></body></html>" })
+            using (var site = new Site())
             {
+                string listings = site.Page;
+                site.Page = "<html><body></body></html>";
                 AppPlugin plugin = Ui.OpenPlugin(site);
                 FrmEncuentra24PuertoRico form = plugin.FrmPlugin;
                 Ui.Run(() => Ui.Field<TextBox>(form, "LimitResults").Text = "1");
@@ -56,6 +60,13 @@ namespace Tests
                 Assert.Equal(1, Ui.Run(() => Ui.Field<ProgressBar>(form, "Progres").Value));
                 Assert.Equal("Start", Ui.Run(() => Ui.Field<Control>(form, "BtnProses").Text));
                 Assert.True(File.Exists(SessionFile));
+
+                // Once every listing of the page is read, the run goes on to the next page, each listing taken once.
+                site.Page = listings;
+                Ui.Run(() => Ui.Field<ComboBox>(form, "Category").Text = "1006-Autos");
+                Ui.Click(form, "BtnProses");
+                Ui.Until(() => form.CountPages == 1 && !form.Session.IsProcessing);
+                Assert.Equal(new object[] { "Toyota Corolla", "Honda Civic" }, Ui.Run(() => Ui.Field<AxScrape>(form, "Result").Data.Rows.Cast<DataRow>().Select(x => x["Title"]).ToArray()));
                 Ui.Close(plugin);
             }
         }
