@@ -359,7 +359,7 @@ namespace Obsalin
             this.Name = "FrmEncuentra24PuertoRicoSetting";
             this.Text = "Options";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmEncuentra24PuertoRicoSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();

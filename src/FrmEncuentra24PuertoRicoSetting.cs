@@ -107,7 +107,7 @@ public partial class FrmEncuentra24PuertoRicoSetting : Sunny.UI.UIEditForm
         }
     }
 
-    private void FrmInstagramSetting_Load(object sender, EventArgs e)
+    private void FrmEncuentra24PuertoRicoSetting_Load(object sender, EventArgs e)
     {
         SetCfg(Session.Settings);
         SdhInit = true;
