@@ -415,7 +415,7 @@ namespace Obsalin
             CountPages++;
             AdvanceProgress();
             int ChildScrolls = 0;
-            while (Task.Run(() => true).Result)
+            while (true)
             {
                 
                 await WebView.ExecuteScript("window.scrollTo(0, document.body.scrollHeight);");
@@ -456,7 +456,7 @@ namespace Obsalin
                 foreach (HtmlElement Child in Elements.Skip(Skip))
                 {
                     if (IsStop) return;
-                    if (Contains($"There are no results for your current search criteria. ".Split(' '), Child.TextContent.Split(' ')))// যদি এই আর্টিকেল থেকে কোনো রেজাল্ট না পাওয়া যায় তাহলে উহা স্কিপ হয়ে যাবে
+                    if (Contains("There are no results for your current search criteria. ".Split(' '), Child.TextContent.Split(' ')))// যদি এই আর্টিকেল থেকে কোনো রেজাল্ট না পাওয়া যায় তাহলে উহা স্কিপ হয়ে যাবে
                     {
                         continue;
                     }
