@@ -438,9 +438,9 @@ namespace Obsalin
         #region Load Detail
         public async Task<List<HtmlElement>> GetList()
         {
-            var Result = new List<HtmlElement>(await WebView.GetElementsAsync("//section[@class=\"search-listing\"]"));
-            Result.AddRange(await WebView.GetElementsAsync("(//section[@class=\"search-listing\"])[1]/following::section[not(@class=\"search-listing\")]"));
-            return Result;
+            var Elements = new List<HtmlElement>(await WebView.GetElementsAsync("//section[@class=\"search-listing\"]"));
+            Elements.AddRange(await WebView.GetElementsAsync("(//section[@class=\"search-listing\"])[1]/following::section[not(@class=\"search-listing\")]"));
+            return Elements;
         }
 
         public async void GetDetail()
