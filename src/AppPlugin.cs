@@ -1,4 +1,3 @@
-using Obsalin;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -8,7 +7,7 @@ namespace Obsalin
     {
         public readonly FrmEncuentra24PuertoRico FrmPlugin;
         public readonly FrmTemplate FrmTemplate;
-        public readonly Account Account = null;
+        public readonly Account Account;
 
         /// <summary>
         /// The template form receives the plugin form, so the plugin form must be built first.

@@ -83,8 +83,6 @@ public partial class FrmEncuentra24PuertoRicoSetting : Sunny.UI.UIEditForm
 
     public FrmEncuentra24PuertoRicoSetting(AppSession session)
     {
-        SdhInit = false;
-        components = null;
         InitializeComponent();
         LblLogin.Enabled = false;
         LblPassword.Enabled = false;
