@@ -12,7 +12,7 @@ namespace Obsalin
         /// Capitalized unlike the other members; Newtonsoft.Json matches names case-insensitively
         /// by default, so a lowercase key still lands here, but renaming it changes that match.
         /// </summary>
-        public string @Pincode
+        public string Pincode
         {
 			
             get
@@ -27,7 +27,7 @@ namespace Obsalin
 
 		
         
-        public string @addressLine1
+        public string addressLine1
         {
 			
             get
@@ -45,7 +45,7 @@ namespace Obsalin
         /// <summary>
         /// Often absent in replies; expect null or empty and skip it when joining address lines.
         /// </summary>
-        public string @addressLine2
+        public string addressLine2
         {
 			
             get
@@ -60,7 +60,7 @@ namespace Obsalin
 
 		
         
-        public string @locality
+        public string locality
         {
 			
             get
@@ -75,7 +75,7 @@ namespace Obsalin
 
 		
         
-        public string @city
+        public string city
         {
 			
             get
@@ -90,7 +90,7 @@ namespace Obsalin
 
 		
         
-        public string @state
+        public string state
         {
 			
             get
@@ -109,7 +109,7 @@ namespace Obsalin
         /// Kept as text rather than a number, so callers must parse it with an invariant culture
         /// before use; an empty or null value means no coordinate was given.
         /// </summary>
-        public string @latitude
+        public string latitude
         {
 			
             get
@@ -128,7 +128,7 @@ namespace Obsalin
         /// Same rule as latitude: parse before use, and treat the pair as usable only when both
         /// parse.
         /// </summary>
-        public string @longitude
+        public string longitude
         {
 			
             get

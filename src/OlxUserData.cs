@@ -9,11 +9,11 @@ namespace Obsalin
 		
         
 		/// <summary>
-		/// The @ prefixes keep property names identical to the snake_case JSON keys, which is how
+		/// Property names are the snake_case JSON keys themselves, which is how
 		/// Newtonsoft.Json matches them without attributes; renaming a property stops it being
 		/// filled.
 		/// </summary>
-		public string @about
+		public string about
         {
 			
             get
@@ -28,7 +28,7 @@ namespace Obsalin
 
 		
         
-		public bool @anonymous
+		public bool anonymous
         {
 			
             get
@@ -43,7 +43,7 @@ namespace Obsalin
 
 		
        
-		public bool @has_phone
+		public bool has_phone
         {
 			
             get
@@ -62,7 +62,7 @@ namespace Obsalin
 		/// Value types default to 0 or false when the key is absent, so a missing id cannot be told
 		/// apart from an id of zero.
 		/// </summary>
-		public int @id
+		public int id
         {
 			
             get
@@ -81,7 +81,7 @@ namespace Obsalin
 		/// Null when the reply has no images key, and may be an empty array when it has one with no
 		/// entries; check both before indexing.
 		/// </summary>
-		public OlxUserImages[] @images
+		public OlxUserImages[] images
         {
 			
             get
@@ -96,7 +96,7 @@ namespace Obsalin
 
 		
         
-		public bool @is_banned
+		public bool is_banned
         {
 			
             get
@@ -111,7 +111,7 @@ namespace Obsalin
 
 		
        
-		public bool @is_business
+		public bool is_business
         {
 			
             get
@@ -126,7 +126,7 @@ namespace Obsalin
 
 		
        
-		public bool @is_phone_visible
+		public bool is_phone_visible
         {
 			
             get
@@ -141,7 +141,7 @@ namespace Obsalin
 
 		
         
-		public string @lang
+		public string lang
         {
 			
             get
@@ -160,7 +160,7 @@ namespace Obsalin
 		/// Typed as object because the shape is not fixed here; after Newtonsoft.Json fills it this
 		/// holds a JToken (or null), so callers must inspect or convert it themselves.
 		/// </summary>
-		public object @locations
+		public object locations
         {
 			
             get
@@ -175,7 +175,7 @@ namespace Obsalin
 
 		
         
-		public string @name
+		public string name
         {
 			
             get
@@ -190,7 +190,7 @@ namespace Obsalin
 
 		
         
-		public bool @name_provided
+		public bool name_provided
         {
 			
             get
@@ -209,7 +209,7 @@ namespace Obsalin
 		/// May be null even when has_phone is true; is_phone_visible and has_phone are separate
 		/// flags and nothing here ties them to this value.
 		/// </summary>
-		public string @phone
+		public string phone
         {
 			
             get
@@ -228,7 +228,7 @@ namespace Obsalin
 		/// Null when the reply omits or nulls the address, so callers must guard before reading its
 		/// lines.
 		/// </summary>
-		public OlxShowroomAddress @showroom_address
+		public OlxShowroomAddress showroom_address
         {
 			
             get
@@ -243,7 +243,7 @@ namespace Obsalin
 
 		
         
-		public string @verification_status
+		public string verification_status
         {
 			
             get

@@ -7,7 +7,7 @@ namespace Obsalin
     {
 		
         
-        public string @external_id
+        public string external_id
         {
 			
             get
@@ -26,7 +26,7 @@ namespace Obsalin
         /// Zero when the reply gives no height; no width is kept, so aspect ratio cannot be derived
         /// from this record.
         /// </summary>
-        public int @height
+        public int height
         {
 			
             get
@@ -45,7 +45,7 @@ namespace Obsalin
         /// Held as long, wider than the profile id, so large image ids do not overflow during
         /// deserialization.
         /// </summary>
-        public long @id
+        public long id
         {
 			
             get
@@ -60,7 +60,7 @@ namespace Obsalin
 
 		
         
-        public string @url
+        public string url
         {
 			
             get
